@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using JustLib.UnitViews;
 using Xunit;
@@ -35,6 +37,17 @@ namespace JustLib.Tests
             typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(row, new object[] { EventArgs.Empty });
         }
 
+        // Clicks the row and returns the line that the started stand-in (stubs/) writes to STUBS_LOG.
+        static string Click(Control row)
+        {
+            string log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("STUBS_LOG", log);
+            Raise(row, "OnClick");
+            for (int i = 0; i < 100 && new FileInfo(log).Length == 0; i++)
+                Thread.Sleep(100);
+            return File.ReadAllText(log).Trim();
+        }
+
         [Fact]
         public void InitializeStacksMatchedAppsThenStudyAndFeedback()
         {
@@ -66,6 +79,23 @@ namespace JustLib.Tests
                 Raise(row, "OnMouseLeave");
                 Assert.Equal(Color.FromArgb(225, 225, 225), row.BackColor);
             }
+            box.FindForm().Close();
+        }
+
+        [Fact]
+        public void AppRowsStartLauncherWithTagUserNameAndPar()
+        {
+            AppListBox box = Open("u1", CoursePlanning);
+            Assert.Equal("Tokenun: " + CoursePlanning + " u1 授课编排", Click(Row(box, "lbl_skbp")));
+            Assert.Equal("Tokenun: " + SiteManagement + " u1 需求建议 xqjy", Click(Row(box, "lblXQJY")));
+            box.FindForm().Close();
+        }
+
+        [Fact]
+        public void StudyRowOpensEducationPageWithEscapedUserId()
+        {
+            AppListBox box = Open("a b&c");
+            Assert.Equal("Iexplore.exe: http://203.0.113.10:81/AdminCloud/Token/Education.aspx?Sid=" + SiteManagement + "&UserID=a%20b%26c&Cydebex=1", Click(Row(box, "lbl_qgcq")));
             box.FindForm().Close();
         }
     }
