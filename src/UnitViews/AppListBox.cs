@@ -122,8 +122,11 @@ namespace JustLib.UnitViews
             // and lead to the download offer.
             try
             {
-                RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\garnonex\Tokenun");
-                string path = key.GetValue("Tokenun").ToString();
+                string path;
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\garnonex\Tokenun"))
+                {
+                    path = key.GetValue("Tokenun").ToString();
+                }
                 // Arguments are joined by single spaces without quoting. Label texts begin with
                 // spaces, so any space inside a value shifts the positions of the later arguments.
                 Process.Start(path, sid + " " + _UserId + " " + name+" "+par);
