@@ -36,13 +36,13 @@ namespace JustLib.UnitViews
             {
                 // Matching ignores case and follows AppList order. A repeated id moves the same
                 // label down again and still advances topNo, leaving an empty slot.
-                if (lbl_zdgl.Tag.ToString().ToLower().Equals(AppList[i].ToString().ToLower()))
+                if (lbl_zdgl.Tag.ToString().ToLower().Equals(AppList[i].ToLower()))
                 {
                     lbl_zdgl.Location = new System.Drawing.Point(4, 10 + topNo * (31 + 10));
                     lbl_zdgl.Visible = true;
                     topNo++;
                 }
-                else if (lbl_skbp.Tag.ToString().ToLower().Equals(AppList[i].ToString().ToLower()))
+                else if (lbl_skbp.Tag.ToString().ToLower().Equals(AppList[i].ToLower()))
                 {
                     lbl_skbp.Location = new System.Drawing.Point(4, 10 + topNo * (31 + 10));
                     lbl_skbp.Visible = true;
